@@ -356,7 +356,7 @@ namespace sEpendyseis_AA51
         {
             ependyseisAA51 ret = new ependyseisAA51();
             String FileData = "";
-            if (File.Exists(Application.StartupPath + @"\sample.xml") == false)
+            if (File.Exists(Path.Combine(Application.StartupPath, "sample.xml")) == false)
             {
                 string s = "Δεν βρέθηκε το αρχείο sample.xml! H εφαρμογή θα τερματιστεί!";
                 mlog(s);
@@ -364,7 +364,7 @@ namespace sEpendyseis_AA51
                 Application.Exit();
 
             }
-            using (StreamReader reader = new StreamReader(Application.StartupPath + @"\sample.xml"))
+            using (StreamReader reader = new StreamReader(Path.Combine(Application.StartupPath, "sample.xml")))
             {
                 FileData = reader.ReadToEnd();
 
