@@ -16,6 +16,8 @@ namespace sEpendyseis_AA51 {
         
         private string mPasswordField;
         
+        private string mURLField;
+        
         private ependyseisStep02 step02Field;
         
         private ependyseisStep03 step03Field;
@@ -63,6 +65,15 @@ namespace sEpendyseis_AA51 {
             }
             set {
                 this.mPasswordField = value;
+            }
+        }
+        
+        public string mURL {
+            get {
+                return this.mURLField;
+            }
+            set {
+                this.mURLField = value;
             }
         }
         
@@ -234,6 +245,8 @@ namespace sEpendyseis_AA51 {
         
         private string selGenField;
         
+        private string cNT_StakodDescriptionField;
+        
         private string cNT_TaxBookTypeIDField;
         
         private string cNT_ActivitiesDescriptionField;
@@ -316,6 +329,15 @@ namespace sEpendyseis_AA51 {
             }
             set {
                 this.selGenField = value;
+            }
+        }
+        
+        public string CNT_StakodDescription {
+            get {
+                return this.cNT_StakodDescriptionField;
+            }
+            set {
+                this.cNT_StakodDescriptionField = value;
             }
         }
         

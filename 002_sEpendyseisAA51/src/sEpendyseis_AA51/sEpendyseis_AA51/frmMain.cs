@@ -448,7 +448,7 @@ namespace sEpendyseis_AA51
 
         private void GoToMainPanel(ependyseisAA51 m_pre)
         {
-            string mURL = "https://www.ependyseis.gr/mis/";
+            string mURL = m_pre.mURL ?? "https://www.ependyseis.gr/mis/";
             string strJS = "";
             int I = 0;
             this.mlog("Procedure Started");
@@ -810,7 +810,7 @@ namespace sEpendyseis_AA51
 
 
             //CNT_StakodDescription
-            strJS = setValueOfElement("#editTable .CNT_StakodDescription input", m_pre.Step02.itm02.CNT_FoundingYear);
+            strJS = setValueOfElement("#editTable .CNT_StakodDescription input", m_pre.Step02.itm02.CNT_StakodDescription);
 
             
 
