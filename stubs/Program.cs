@@ -1,7 +1,7 @@
 // Stand-in for the ependyseis.gr MIS portal (https://www.ependyseis.gr/mis/), which cannot be reached from here.
 // It serves only what frmMain of sEpendyseis_AA51 drives, with the ids, classes, frame names and texts that it uses:
 // the login, the MenuFrame/ContentFrame1 frameset, the user's AA 5.1 submissions and the step pages of a submission.
-// Saved rows are kept per submission while it runs, shown by its pages, and GET /state returns
+// Saved rows and uploaded files are kept per submission while it runs, shown by its pages, and GET /state returns
 // them whole as JSON, with the log of the requests and logins it saw.
 // Start: dotnet EpendyseisPortal.dll --urls http://127.0.0.1:5080 --user <name> --password <password>
 using System.Net;
@@ -70,12 +70,23 @@ app.MapPost("/sub/{id:int}/step/{no:int}/{key}", async (HttpContext ctx, int id,
     }
     return Results.Redirect($"/sub/{id}/step/{no}/{key}");
 });
+app.MapPost("/sub/{id:int}/attach", async (HttpContext ctx, int id) =>
+{
+    var form = await ctx.Request.ReadFormAsync();
+    if (form.Files["file"] is { } file)
+    {
+        using var content = new MemoryStream();
+        await file.CopyToAsync(content);
+        Sub(id).Attachments.Add(new(form["DocumentCode"].ToString(), form["Description"].ToString(), form["Comments"].ToString(), file.FileName, content.ToArray()));
+    }
+    return Results.Redirect($"/sub/{id}/step/8/2.0");
+});
 app.MapGet("/state", () => Results.Json(new
 {
     log,
     submissions = submissions.Select(s => new
     {
-        s.Id, s.Code,
+        s.Id, s.Code, s.Attachments,
         Steps = s.Steps.ToDictionary(st => st.Key.ToString(), st => st.Value.Sections.ToDictionary(x => x.Key, x => x.Value.Rows)),
     }),
 }));
@@ -104,7 +115,7 @@ static string StepPage(Submission s, int no, string key)
         foreach (var t in subTabs)
             html.Append($"<a id={step.Container}td{t.Key.Split('.')[1]} href=/sub/{s.Id}/step/{no}/{t.Key}>{E(t.Value.Title)}</a> ");
     html.Append($"</p><h3>{E(section.Title)}</h3>");
-    return html + Rows(section, $"/sub/{s.Id}/step/{no}/{key}");
+    return html + (section.Fields.Length == 0 ? Attachments(s) : Rows(section, $"/sub/{s.Id}/step/{no}/{key}"));
 }
 
 // A section: its rows in #dataTable, an edit button a row, #addNewRow while rows may be added; edit and add open
@@ -135,7 +146,29 @@ static string Rows(Section section, string action)
         + "document.getElementById('editArea').innerHTML = document.getElementById('tpl' + i).innerHTML; }</script>";
 }
 
+// The attachment list: a header row and a row per file; the add button opens a new row numbered by the files before it.
+static string Attachments(Submission s)
+{
+    const string P = "step8_uwtContainer__ctl0_tab8_1_";
+    string c = $"{P}myListView_ctrl{s.Attachments.Count}_";
+    var html = new StringBuilder($"<form method=post enctype=multipart/form-data action=/sub/{s.Id}/attach><table id={P}tablePanel border=1>"
+        + "<tr><th>Έγγραφο</th><th>Περιγραφή</th><th>Σχόλια</th><th>Αρχείο</th><th>Μέγεθος</th></tr>");
+    foreach (var a in s.Attachments)
+        html.Append($"<tr><td>{E(Show(Lists["docs"], a.DocumentCode))}</td><td>{E(a.Description)}</td><td>{E(a.Comments)}</td><td>{E(a.FileName)}</td><td>{a.Size} bytes</td></tr>");
+    html.Append($"</table></form><button type=button id={P}btnAdd onclick=\"document.getElementById('{P}tablePanel').insertRow(-1).innerHTML = "
+        + "document.getElementById('newRow').innerHTML\">Νέο συνημμένο</button>");
+    html.Append($"<template id=newRow><td>{Control(new("DocumentCode", "select", Lists["docs"], c + "cmbADS_DocumentCode"), "")}</td>"
+        + $"<td>{Control(new("Description", "input", null, c + "txtADS_Description"), "")}</td><td>{Control(new("Comments", "input", null, c + "txtADS_Comments"), "")}</td>"
+        + $"<td><input type=file name=file id={c}fileUpload></td><td><input type=submit id={c}ibtnInsert value=Καταχώρηση></td></template>");
+    return html.ToString();
+}
+
 record Field(string Name, string Kind, string[][]? List = null, string? Id = null);
+
+record Attachment(string DocumentCode, string Description, string Comments, string FileName, byte[] Content)
+{
+    public int Size => Content.Length;
+}
 
 record Step(string Title, string Container, Dictionary<string, Section> Sections);
 
@@ -161,6 +194,7 @@ class Submission(int id, string code)
     public int Id => id;
     public string Code => code;
     public Dictionary<int, Step> Steps { get; } = Portal.NewSteps();
+    public List<Attachment> Attachments { get; } = new();
 }
 
 static class Portal
@@ -175,6 +209,13 @@ static class Portal
         ["municipalities"] = L("9186=Δήμος Αθηναίων", "9223=Δήμος Θεσσαλονίκης", "9067=Δήμος Ιωαννιτών", "9070=Δήμος Ζίτσας", "9340=Δήμος Ηρακλείου"),
         ["kad"] = L("01.24.10.00=Καλλιέργεια μήλων", "01.41.10.00=Εκτροφή γαλακτοπαραγωγών βοοειδών", "01.45.10.00=Εκτροφή αιγοπροβάτων", "10.51.40.00=Παραγωγή τυριών"),
         ["countries"] = L("GR=Ελλάδα", "CY=Κύπρος", "DE=Γερμανία"),
+        ["crops"] = L("1110=Σκληρό σιτάρι", "2240=Μηλιές", "3100=Ελαιόδεντρα", "4200=Βοσκότοποι"),
+        ["methods"] = L("1=Συμβατική", "2=Βιολογική", "3=Ολοκληρωμένη διαχείριση"),
+        ["actions"] = L("511=Προληπτικές δράσεις σε επίπεδο γεωργικής εκμετάλλευσης", "512=Συλλογικές προληπτικές δράσεις"),
+        ["expenses"] = L("11=Αντιχαλαζική προστασία", "12=Αντιπαγετική προστασία", "13=Αντιπλημμυρική προστασία"),
+        ["specs"] = L("1=Δίχτυ HDPE με μεταλλικά στηρίγματα", "2=Αντιπαγετικός ανεμιστήρας με κινητήρα πετρελαίου", "3=Τοιχίο αντιστήριξης από οπλισμένο σκυρόδεμα"),
+        ["suppliers"] = L("801234567=ΑΓΡΟΤΕΧΝΙΚΗ ΗΠΕΙΡΟΥ Α.Ε.", "802345678=ΘΕΡΜΟΚΗΠΙΑΚΑ ΣΥΣΤΗΜΑΤΑ Ι.Κ.Ε.", "803456789=ΚΑΤΑΣΚΕΥΑΣΤΙΚΗ ΖΙΤΣΑΣ Ο.Ε."),
+        ["docs"] = L("01=Καταστατικό ή έναρξη εργασιών", "02=Φορολογική ενημερότητα", "03=Ασφαλιστική ενημερότητα", "04=Προσφορά προμηθευτή"),
     };
 
     static string[][] L(params string[] items) => items.Select(i => i.Split('=', 2)).ToArray();
@@ -215,6 +256,34 @@ static class Portal
                 + "CI_CivicCompartment:regions CI_Municipality_Code:municipalities CI_Address CI_City CI_PostCode CI_Phone_1 CI_MobilePhone CI_Email_1")),
             ["7.0"] = new("Υπεύθυνος επικοινωνίας", 1, F("CI_LastName CI_FirstName CI_TIN:yesno CI_TaxCode CNT_VAT CI_CountryISO_Code:countries CI_AdtOrPassportNo "
                 + "CI_CivicCompartment:regions CI_Address CI_City CI_PostCode CI_Phone_1 CI_MobilePhone CI_Email_1")),
+        }),
+        [3] = new("ΕΙΔΙΚΑ ΣΤΟΙΧΕΙΑ", "", new()
+        {
+            ["2.0"] = new Section("Ερωτηματολόγιο", 2, F(string.Join(" ", Enumerable.Range(1, 11).Select(i => $"IntVal{i}:yesno Comments{i}:textarea"))), 22, 8).Seed("", ""),
+        }),
+        [4] = new("ΣΤΟΙΧΕΙΑ ΓΕΩΡΓΙΚΗΣ ΕΚΜΕΤΑΛΛΕΥΣΗΣ", "", new()
+        {
+            ["2.0"] = new Section("Αγροτεμάχια", 3, F("IsExcluded Location:municipalities NewCode:crops DeploymentSurface OwnershipPct ProductionMethod:methods"))
+                .Seed("0|9070|3100|8.2|100|1", "0|9070|1110|25|100|1", "1|9067|4200|40|100|1"),
+        }),
+        [5] = new("ΣΤΟΙΧΕΙΑ ΤΑΥΤΟΤΗΤΑΣ ΕΠΕΝΔΥΣΗΣ ή ΕΠΙΧΕΙΡΗΜΑΤΙΚΟΥ ΣΧΕΔΙΟΥ", "", new()
+        {
+            ["2.0"] = new("Τίτλος και τόπος", 1, F("Comments1 Comments2")),
+            ["4.0"] = new("Περιγραφή", 1, F("Comments1:textarea")),
+        }),
+        [6] = new("ΑΙΤΟΥΜΕΝΕΣ ΔΑΠΑΝΕΣ ΕΠΕΝΔΥΤΙΚΟΥ ΣΧΕΔΙΟΥ", "", new()
+        {
+            ["2.0"] = new("Δαπάνες", 50, F("CE_CallActionID:actions CID_CallExpenseID:expenses CID_Specifications:specs CID_Description:textarea "
+                + "CID_SupplierID:suppliers CID_Quantity CID_Value CID_EvaluatorComments")),
+        }),
+        [7] = new("ΧΡΗΜΑΤΟΔΟΤΙΚΟ ΣΧΗΜΑ ΕΠΕΝΔΥΣΗΣ ή ΕΠΙΧΕΙΡΗΜΑΤΙΚΟΥ ΣΧΕΔΙΟΥ / ΔΕΙΚΤΕΣ", "", new()
+        {
+            ["2.0"] = new("Χρηματοδοτικό σχήμα", 1, F("PrivateCapital Loan")),
+        }),
+        [8] = new("ΠΙΝΑΚΑΣ ΣΥΝΗΜΜΕΝΩΝ ΕΓΓΡΑΦΩΝ/ΑΠΟΔΟΧΗ ΟΡΩΝ ΚΑΙ ΠΡΟΫΠΟΘΕΣΕΩΝ", "step8_uwtContainer", new()
+        {
+            ["2.0"] = new("Συνημμένα έγγραφα", 0, []),
+            ["2.1"] = new("Αποδοχή όρων και προϋποθέσεων", 1, F("IntVal1:yesno IntVal2:yesno IntVal3:yesno IntVal4:yesno IntVal5:yesno")),
         }),
     };
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -13,9 +14,9 @@ namespace sEpendyseis_AA51.Tests
         static readonly ependyseisAA51 Sample = PortalRun.Shipped;
 
         // Each value of the item is in the row's field of its name, less an "erot02d_1_" prefix (selGen: P_TaxOffice_Text).
-        static void AssertRow(object item, JToken row)
+        static void AssertRow(object item, JToken row, string skip = null)
         {
-            foreach (var property in item.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)))
+            foreach (var property in item.GetType().GetProperties().Where(p => p.PropertyType == typeof(string) && p.Name != skip))
             {
                 string field = property.Name == "selGen" ? "P_TaxOffice_Text" : Regex.Replace(property.Name, @"^erot\d+[a-z]?_\d+_", "");
                 Assert.Equal((field, (string)property.GetValue(item)), (field, (string)row[field]));
@@ -66,6 +67,113 @@ namespace sEpendyseis_AA51.Tests
                 settings.Step02 = new ependyseisStep02 { itm02c = mainKad };
                 run.Start(settings);
                 AssertRow(mainKad, run.Rows(2, "4.0").Single());
+            }
+        }
+
+        [Fact]
+        public void StartFillsBothStep03QuestionnaireRows()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step03 = Sample.Step03;
+                run.Start(settings);
+
+                JArray rows = run.Rows(3, "2.0");
+                foreach (var property in typeof(ependyseisStep03Itm03).GetProperties())
+                {
+                    bool second = property.Name.EndsWith("b");
+                    string field = property.Name.TrimEnd('b');
+                    Assert.Equal((field, (string)property.GetValue(Sample.Step03.itm03)), (field, (string)rows[second ? 1 : 0][field]));
+                }
+            }
+        }
+
+        [Fact]
+        public void StartEditsTheNthFarmRowWithTheNthStep04Item()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step04 = Sample.Step04;
+                run.Start(settings);
+
+                JArray rows = run.Rows(4, "2.0");
+                for (int i = 0; i < Sample.Step04.Length; i++)
+                    AssertRow(Sample.Step04[i], rows[i]);
+            }
+        }
+
+        [Fact]
+        public void StartFillsStep05OnBothTabs()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step05 = Sample.Step05;
+                run.Start(settings);
+
+                JToken identity = run.Rows(5, "2.0").Single();
+                Assert.Equal(Sample.Step05.itm05.Comments1, (string)identity["Comments1"]);
+                Assert.Equal(Sample.Step05.itm05.Comments2, (string)identity["Comments2"]);
+                Assert.Equal(Sample.Step05.itm05.Comments1b, (string)run.Rows(5, "4.0").Single()["Comments1"]);
+            }
+        }
+
+        [Fact]
+        public void StartAddsAnExpenseRowPerStep06Item()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step06 = Sample.Step06;
+                run.Start(settings);
+
+                JArray rows = run.Rows(6, "2.0");
+                Assert.Equal(Sample.Step06.Length, rows.Count);
+                for (int i = 0; i < rows.Count; i++)
+                    AssertRow(Sample.Step06[i], rows[i], nameof(ependyseisItm06.CID_Specifications));
+                Assert.Equal(new[] { "1", "2" }, rows.Select(r => (string)r["CID_Specifications"]));
+            }
+        }
+
+        [Fact]
+        public void StartFillsStep07()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step07 = Sample.Step07;
+                run.Start(settings);
+
+                AssertRow(Sample.Step07.itm07, run.Rows(7, "2.0").Single());
+            }
+        }
+
+        [Fact]
+        public void StartUploadsEveryStep08AttachmentAndAcceptsTheTerms()
+        {
+            using (var run = new PortalRun())
+            {
+                var settings = run.Settings();
+                settings.Step08 = Sample.Step08;
+                foreach (var item in Sample.Step08.itm08)
+                    item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload = Path.Combine(PortalRun.Dir, item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload);
+                run.Start(settings);
+
+                var attachments = (JArray)run.State()["submissions"][0]["attachments"];
+                Assert.Equal(Sample.Step08.itm08.Length, attachments.Count);
+                for (int i = 0; i < attachments.Count; i++)
+                {
+                    var item = Sample.Step08.itm08[i];
+                    Assert.Equal(item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_cmbADS_DocumentCode, (string)attachments[i]["documentCode"]);
+                    Assert.Equal(item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_txtADS_Description, (string)attachments[i]["description"]);
+                    Assert.Equal(item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_txtADS_Comments, (string)attachments[i]["comments"]);
+                    Assert.Equal(Path.GetFileName(item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload), (string)attachments[i]["fileName"]);
+                    Assert.Equal(File.ReadAllBytes(item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload),
+                        Convert.FromBase64String((string)attachments[i]["content"]));
+                }
+                AssertRow(Sample.Step08.itm08b, run.Rows(8, "2.1").Single());
             }
         }
 

@@ -152,7 +152,7 @@ namespace sEpendyseis_AA51
 
                 mDelay(m_pre.mSpeed);
 
-                strJS = clickElement("#datatable button", 0);
+                strJS = clickElement("#dataTable button", 0);
                 js.ExecuteScript(strJS);
 
 
@@ -231,7 +231,7 @@ namespace sEpendyseis_AA51
 
                 mDelay(m_pre.mSpeed * 2);
 
-                strJS = clickElement("#datatable button", 1);
+                strJS = clickElement("#dataTable button", 1);
                 js.ExecuteScript(strJS);
 
                 strJS = setValueOfElement("#editTable .IntVal1 select", m_pre.Step03.itm03.IntVal1b);
