@@ -52,6 +52,24 @@ namespace sEpendyseis_AA51.Tests
         // The shipped sample.xml's browser and user, pointed at the stand-in, with short waits and no steps.
         public ependyseisAA51 Settings() => new ependyseisAA51 { mBrowser = Shipped.mBrowser, mSpeed = 100, mUsername = Shipped.mUsername, mPassword = Shipped.mPassword, mURL = url };
 
+        // A run whose sample.xml holds the settings and what fill adds to them, Start pressed.
+        public static PortalRun Started(Action<ependyseisAA51> fill)
+        {
+            var run = new PortalRun();
+            try
+            {
+                var settings = run.Settings();
+                fill(settings);
+                run.Start(settings);
+                return run;
+            }
+            catch
+            {
+                run.Dispose();
+                throw;
+            }
+        }
+
         public string Start(ependyseisAA51 settings)
         {
             using (var writer = new StreamWriter(SampleFile))

@@ -73,12 +73,8 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartFillsBothStep03QuestionnaireRows()
         {
-            using (var run = new PortalRun())
+            using (var run = PortalRun.Started(settings => settings.Step03 = Sample.Step03))
             {
-                var settings = run.Settings();
-                settings.Step03 = Sample.Step03;
-                run.Start(settings);
-
                 JArray rows = run.Rows(3, "2.0");
                 foreach (var property in typeof(ependyseisStep03Itm03).GetProperties())
                 {
@@ -92,12 +88,8 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartEditsTheNthFarmRowWithTheNthStep04Item()
         {
-            using (var run = new PortalRun())
+            using (var run = PortalRun.Started(settings => settings.Step04 = Sample.Step04))
             {
-                var settings = run.Settings();
-                settings.Step04 = Sample.Step04;
-                run.Start(settings);
-
                 JArray rows = run.Rows(4, "2.0");
                 for (int i = 0; i < Sample.Step04.Length; i++)
                     AssertRow(Sample.Step04[i], rows[i]);
@@ -107,12 +99,8 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartFillsStep05OnBothTabs()
         {
-            using (var run = new PortalRun())
+            using (var run = PortalRun.Started(settings => settings.Step05 = Sample.Step05))
             {
-                var settings = run.Settings();
-                settings.Step05 = Sample.Step05;
-                run.Start(settings);
-
                 JToken identity = run.Rows(5, "2.0").Single();
                 Assert.Equal(Sample.Step05.itm05.Comments1, (string)identity["Comments1"]);
                 Assert.Equal(Sample.Step05.itm05.Comments2, (string)identity["Comments2"]);
@@ -123,12 +111,8 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartAddsAnExpenseRowPerStep06Item()
         {
-            using (var run = new PortalRun())
+            using (var run = PortalRun.Started(settings => settings.Step06 = Sample.Step06))
             {
-                var settings = run.Settings();
-                settings.Step06 = Sample.Step06;
-                run.Start(settings);
-
                 JArray rows = run.Rows(6, "2.0");
                 Assert.Equal(Sample.Step06.Length, rows.Count);
                 for (int i = 0; i < rows.Count; i++)
@@ -140,12 +124,8 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartFillsStep07()
         {
-            using (var run = new PortalRun())
+            using (var run = PortalRun.Started(settings => settings.Step07 = Sample.Step07))
             {
-                var settings = run.Settings();
-                settings.Step07 = Sample.Step07;
-                run.Start(settings);
-
                 AssertRow(Sample.Step07.itm07, run.Rows(7, "2.0").Single());
             }
         }
@@ -153,14 +133,10 @@ namespace sEpendyseis_AA51.Tests
         [Fact]
         public void StartUploadsEveryStep08AttachmentAndAcceptsTheTerms()
         {
-            using (var run = new PortalRun())
+            foreach (var item in Sample.Step08.itm08)
+                item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload = Path.Combine(PortalRun.Dir, item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload);
+            using (var run = PortalRun.Started(settings => settings.Step08 = Sample.Step08))
             {
-                var settings = run.Settings();
-                settings.Step08 = Sample.Step08;
-                foreach (var item in Sample.Step08.itm08)
-                    item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload = Path.Combine(PortalRun.Dir, item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload);
-                run.Start(settings);
-
                 var attachments = (JArray)run.State()["submissions"][0]["attachments"];
                 Assert.Equal(Sample.Step08.itm08.Length, attachments.Count);
                 for (int i = 0; i < attachments.Count; i++)
