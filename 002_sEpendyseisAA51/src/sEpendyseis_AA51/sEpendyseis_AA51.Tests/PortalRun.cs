@@ -40,7 +40,7 @@ namespace sEpendyseis_AA51.Tests
             url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
             listener.Stop();
             string dll = Directory.GetFiles(Path.Combine(Root, "stubs/bin"), "EpendyseisPortal.dll", SearchOption.AllDirectories).First();
-            portal = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls {url} --user {Shipped.mUsername} --password {Shipped.mPassword}") { UseShellExecute = false, RedirectStandardOutput = true });
+            portal = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls {url} --user {Shipped.mUsername} --password {Shipped.mPassword} --Logging:LogLevel:Default=Warning") { UseShellExecute = false });
             for (int i = 0; ; i++)
             {
                 try { State(); break; }
