@@ -3,6 +3,7 @@
 // the login, the MenuFrame/ContentFrame1 frameset, the user's AA 5.1 submissions and the step pages of a submission.
 // Saved rows and uploaded files are kept per submission while it runs, shown by its pages, and GET /state returns
 // them whole as JSON, with the log of the requests and logins it saw.
+// POST /render-delay with a number of milliseconds makes each later step page show its #dataTable that much after it loads.
 // Start: dotnet EpendyseisPortal.dll --urls http://127.0.0.1:5080 --user <name> --password <password>
 using System.Net;
 using System.Text;
@@ -14,6 +15,7 @@ var sessions = new HashSet<string>();
 var log = new List<string>();
 var submissions = new List<Submission> { new(1, "ΑΑ51Β-000123"), new(2, "ΑΑ51Β-000456") };
 var gate = new SemaphoreSlim(1);
+int renderDelay = 0;
 const string Call = "AA 5.1 - ΕΠΕΝΔΥΣΕΙΣ ΠΡΟΛΗΨΗΣ (Β΄ Πρόσκληση)";
 
 app.Use(async (ctx, next) =>
@@ -22,8 +24,8 @@ app.Use(async (ctx, next) =>
     try
     {
         string path = ctx.Request.Path.Value ?? "/";
-        if (path != "/state") log.Add(ctx.Request.Method + " " + path);
-        if (path is "/" or "/login" or "/state" || sessions.Contains(ctx.Request.Cookies["session"] ?? "")) await next();
+        if (path is not ("/state" or "/render-delay")) log.Add(ctx.Request.Method + " " + path);
+        if (path is "/" or "/login" or "/state" or "/render-delay" || sessions.Contains(ctx.Request.Cookies["session"] ?? "")) await next();
         else ctx.Response.Redirect("/");
     }
     finally { gate.Release(); }
@@ -57,7 +59,7 @@ app.MapGet("/sub/{id:int}", (int id) => Html(Sub(id).Code, $"<h2>{E(Call)}</h2><
 app.MapGet("/sub/{id:int}/edit", (int id) => Html("Επεξεργασία", $"<h2>Υποβολή {E(Sub(id).Code)}</h2><table>" + string.Concat(Sub(id).Steps.Select(st =>
     $"<tr><td class=formLabelStyle><a href=/sub/{id}/step/{st.Key}>{E(st.Value.Title)}</a></td></tr>")) + "</table>"));
 app.MapGet("/sub/{id:int}/step/{no:int}/{key?}", (int id, int no, string? key) =>
-    Html(Sub(id).Steps[no].Title, StepPage(Sub(id), no, key ?? Sub(id).Steps[no].Sections.Keys.First())));
+    Html(Sub(id).Steps[no].Title, StepPage(Sub(id), no, key ?? Sub(id).Steps[no].Sections.Keys.First(), renderDelay)));
 app.MapPost("/sub/{id:int}/step/{no:int}/{key}", async (HttpContext ctx, int id, int no, string key) =>
 {
     var form = await ctx.Request.ReadFormAsync();
@@ -81,6 +83,7 @@ app.MapPost("/sub/{id:int}/attach", async (HttpContext ctx, int id) =>
     }
     return Results.Redirect($"/sub/{id}/step/8/2.0");
 });
+app.MapPost("/render-delay", async (HttpContext ctx) => renderDelay = int.Parse(await new StreamReader(ctx.Request.Body).ReadToEndAsync()));
 app.MapGet("/state", () => Results.Json(new
 {
     log,
@@ -101,7 +104,7 @@ static string LoginForm(string message) => $"<h2>ependyseis.gr - MIS</h2>{messag
     + "<p>Όνομα χρήστη <input id=LoginControl1_txtLoginName name=login></p><p>Κωδικός <input id=LoginControl1_txtPassword name=password type=password></p>"
     + "<input type=submit id=LoginControl1_btnLogin value=Είσοδος></form>";
 
-static string StepPage(Submission s, int no, string key)
+static string StepPage(Submission s, int no, string key, int delay)
 {
     var step = s.Steps[no];
     var section = step.Sections[key];
@@ -115,12 +118,12 @@ static string StepPage(Submission s, int no, string key)
         foreach (var t in subTabs)
             html.Append($"<a id={step.Container}td{t.Key.Split('.')[1]} href=/sub/{s.Id}/step/{no}/{t.Key}>{E(t.Value.Title)}</a> ");
     html.Append($"</p><h3>{E(section.Title)}</h3>");
-    return html + (section.Fields.Length == 0 ? Attachments(s) : Rows(section, $"/sub/{s.Id}/step/{no}/{key}"));
+    return html + (section.Fields.Length == 0 ? Attachments(s) : Rows(section, $"/sub/{s.Id}/step/{no}/{key}", delay));
 }
 
 // A section: its rows in #dataTable, an edit button a row, #addNewRow while rows may be added; edit and add open
-// #editTable from the row's template, and its update button posts the row back.
-static string Rows(Section section, string action)
+// #editTable from the row's template, and its update button posts the row back. After a delay, #dataTable comes in late.
+static string Rows(Section section, string action, int delay)
 {
     int editable = section.Rows.Count + (section.Rows.Count < section.Max ? 1 : 0);
     var html = new StringBuilder("<table id=dataTable border=1><thead><tr>");
@@ -134,7 +137,11 @@ static string Rows(Section section, string action)
     }
     if (editable > section.Rows.Count)
         html.Append($"<tr id=addNewRow><td class=addnew-button colspan={section.Fields.Length + 1}><button type=button onclick=edit({section.Rows.Count})>Προσθήκη</button></td></tr>");
-    html.Append($"</tbody></table><form method=post action={action}><input type=hidden name=row id=row><div id=editArea></div></form>");
+    html.Append("</tbody></table>");
+    if (delay > 0)
+        html.Insert(0, "<template id=lateTable>").Append("</template><script>setTimeout(function () { var t = document.getElementById('lateTable'); "
+            + $"t.replaceWith(t.content); }}, {delay});</script>");
+    html.Append($"<form method=post action={action}><input type=hidden name=row id=row><div id=editArea></div></form>");
     for (int i = 0; i < editable; i++)
     {
         html.Append($"<template id=tpl{i}><table id=editTable>");

@@ -53,11 +53,12 @@ namespace sEpendyseis_AA51.Tests
         public ependyseisAA51 Settings() => new ependyseisAA51 { mBrowser = Shipped.mBrowser, mSpeed = 100, mUsername = Shipped.mUsername, mPassword = Shipped.mPassword, mURL = url };
 
         // A run whose sample.xml holds the settings and what fill adds to them, Start pressed.
-        public static PortalRun Started(Action<ependyseisAA51> fill)
+        public static PortalRun Started(Action<ependyseisAA51> fill, int renderDelay = 0)
         {
             var run = new PortalRun();
             try
             {
+                run.RenderDelay(renderDelay);
                 var settings = run.Settings();
                 fill(settings);
                 run.Start(settings);
@@ -94,6 +95,9 @@ namespace sEpendyseis_AA51.Tests
                 return output.Result;
             }
         }
+
+        // From now on the stand-in's step pages show their #dataTable that many milliseconds after they load, as a slow portal does.
+        public void RenderDelay(int milliseconds) => new WebClient().UploadString(url + "render-delay", milliseconds.ToString());
 
         public JObject State() => JObject.Parse(new WebClient { Encoding = Encoding.UTF8 }.DownloadString(url + "state"));
 

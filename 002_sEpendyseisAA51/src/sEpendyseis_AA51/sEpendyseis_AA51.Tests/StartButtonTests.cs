@@ -65,6 +65,7 @@ namespace sEpendyseis_AA51.Tests
 
                 var mainKad = new ependyseisStep02Itm02c { erot02c_1_KadEnumID = "01.45.10.00", erot02c_2_StartDate = "01/03/2020" };
                 settings.Step02 = new ependyseisStep02 { itm02c = mainKad };
+                run.RenderDelay(2000);
                 run.Start(settings);
                 AssertRow(mainKad, run.Rows(2, "4.0").Single());
             }
@@ -118,13 +119,19 @@ namespace sEpendyseis_AA51.Tests
                 for (int i = 0; i < rows.Count; i++)
                     AssertRow(Sample.Step06[i], rows[i], nameof(ependyseisItm06.CID_Specifications));
                 Assert.Equal(new[] { "1", "2" }, rows.Select(r => (string)r["CID_Specifications"]));
+
+                var settings = run.Settings();
+                settings.Step06 = new[] { Sample.Step06[0] };
+                run.RenderDelay(2000);
+                run.Start(settings);
+                AssertRow(Sample.Step06[0], run.Rows(6, "2.0")[2], nameof(ependyseisItm06.CID_Specifications));
             }
         }
 
         [Fact]
         public void StartFillsStep07()
         {
-            using (var run = PortalRun.Started(settings => settings.Step07 = Sample.Step07))
+            using (var run = PortalRun.Started(settings => settings.Step07 = Sample.Step07, 2000))
             {
                 AssertRow(Sample.Step07.itm07, run.Rows(7, "2.0").Single());
             }
@@ -135,7 +142,7 @@ namespace sEpendyseis_AA51.Tests
         {
             foreach (var item in Sample.Step08.itm08)
                 item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload = Path.Combine(PortalRun.Dir, item.step8_uwtContainer__ctl0_tab8_1_myListView_ctrl0_fileUpload);
-            using (var run = PortalRun.Started(settings => settings.Step08 = Sample.Step08))
+            using (var run = PortalRun.Started(settings => settings.Step08 = Sample.Step08, 2000))
             {
                 var attachments = (JArray)run.State()["submissions"][0]["attachments"];
                 Assert.Equal(Sample.Step08.itm08.Length, attachments.Count);

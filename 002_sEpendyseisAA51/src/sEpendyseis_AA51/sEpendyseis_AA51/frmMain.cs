@@ -980,7 +980,7 @@ namespace sEpendyseis_AA51
 
             if(!isPresent)
             {
-                waitMore.Until(d => d.FindElements(By.ClassName("viewRow")).FirstOrDefault().FindElements(By.ClassName("KadEnumID")).FirstOrDefault().Text.Length>=10);
+                waitMore.Until(d => d.FindElements(By.ClassName("viewRow")).FirstOrDefault()?.FindElements(By.ClassName("KadEnumID")).FirstOrDefault()?.Text.Length>=10);
 
 
                 strJS = clickElement("#dataTable tbody button", 0);
@@ -1520,7 +1520,7 @@ namespace sEpendyseis_AA51
             
 
 
-            waitMore.Until(d => d.FindElements(By.Id("addNewRow")).FirstOrDefault().FindElements(By.TagName("button")).Count > 0);
+            waitMore.Until(d => d.FindElements(By.Id("addNewRow")).FirstOrDefault()?.FindElements(By.TagName("button")).Count > 0);
                     
 
             foreach (ependyseisItm06 itm in m_pre.Step06)
@@ -1575,7 +1575,7 @@ namespace sEpendyseis_AA51
 
 
 
-            waitMore.Until(d => d.FindElements(By.Id("dataTable")).FirstOrDefault().FindElements(By.TagName("button")).Count > 0);
+            waitMore.Until(d => d.FindElements(By.Id("dataTable")).FirstOrDefault()?.FindElements(By.TagName("button")).Count > 0);
 
             strJS = clickElement("#dataTable tbody button", 0);
 
@@ -1671,7 +1671,7 @@ namespace sEpendyseis_AA51
                 mDelay(m_pre.mSpeed * 5);
 
 
-                waitMore.Until(d => d.FindElements(By.Id("dataTable")).FirstOrDefault().FindElements(By.TagName("button")).Count > 0);
+                waitMore.Until(d => d.FindElements(By.Id("dataTable")).FirstOrDefault()?.FindElements(By.TagName("button")).Count > 0);
 
                 strJS = clickElement("#dataTable tbody button", 0);
 
