@@ -52,8 +52,8 @@ namespace sEAA.Tests
                 Assert.True(j.mCloseOnComplete);
                 Assert.Equal("agrotis", j.mUsername);
                 Assert.Equal("15/03/2024", j.Step01.Details.hmerominiaApografis);
-                Assert.Equal("2", j.Step01.Details.PeriodPart);
-                Assert.Equal("3", j.Step01.Details.AdjustedPart);
+                Assert.Equal("2", j.Step01.Details.pKrii);
+                Assert.Equal("3", j.Step01.Details.aKrii);
                 Assert.Equal("1", j.Step01.Details.erot01);
                 Assert.Equal("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΕΩΡΓΙΟΣ", j.Step02.CompanyDetails.P_LegalName);
                 Assert.Equal("123456789", j.Step02.CompanyDetails.P_TaxCode);

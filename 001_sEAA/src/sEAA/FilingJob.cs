@@ -216,7 +216,7 @@ namespace sEAA {
         
         private string pAnoEtousField;
         
-        private string periodPartField;
+        private string pKriiField;
         
         private string pKatoEtousField;
         
@@ -224,7 +224,7 @@ namespace sEAA {
         
         private string aAnoEtousField;
         
-        private string adjustedPartField;
+        private string aKriiField;
         
         private string aKatoEtousField;
         
@@ -248,13 +248,12 @@ namespace sEAA {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("pKrii")]
-        public string PeriodPart {
+        public string pKrii {
             get {
-                return this.periodPartField;
+                return this.pKriiField;
             }
             set {
-                this.periodPartField = value;
+                this.pKriiField = value;
             }
         }
         
@@ -285,13 +284,12 @@ namespace sEAA {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("aKrii")]
-        public string AdjustedPart {
+        public string aKrii {
             get {
-                return this.adjustedPartField;
+                return this.aKriiField;
             }
             set {
-                this.adjustedPartField = value;
+                this.aKriiField = value;
             }
         }
         
